@@ -8,7 +8,6 @@ using System.Web.SessionState;
 using System.Xml;
 using HostStandIn;
 using Plf.Ramco.WebCallout.Interface;
-using Ramco.VW.RT.Web.Controls;
 using Ramco.VW.RT.Web.Core;
 using Xunit;
 
