@@ -71,7 +71,7 @@ static class Program
         Console.WriteLine("GetDisplayURL: \"" + ilbo.GetDisplayURL("main") + "\"");
         context.SetContextValue("name", "value");
         Console.WriteLine("SetContextValue: done");
-        Console.WriteLine("GetContextValue: " + context.GetContextValue("name"));
+        Console.WriteLine("GetContextValue: " + (context.GetContextValue("name") ?? "null"));
 
         instance.GetType().GetMethod("FillMessageObject").Invoke(instance, new object[] { "example : PerformTask()", "ILBO0009", "example failure" });
         foreach (string[] entry in manager.Messages.Entries)

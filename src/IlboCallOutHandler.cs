@@ -217,15 +217,14 @@ namespace callvwalldet_
    }
   }
   /// <summary>
-  /// This always returns a boxed true, whatever context name is asked for. Callers that cast the
-  /// result should expect a bool.
+  /// This returns null, the neutral default, whatever context name is asked for.
   /// </summary>
   public object GetContextValue(string sContextName)
   {
-   bool x;
+   object x;
    try
    {
-    x = true;
+    x = null;
     return x;
    }
    catch(Exception e)
@@ -968,7 +967,7 @@ namespace callvwalldet_
   /// </summary>
   public object GetContextValue_Start(ref string sContextName, ref Hashtable htContextItems)
   {
-   // The GetContextValue hooks return null, unlike GetContextValue itself, which returns true.
+   // The GetContextValue hooks return null, as GetContextValue itself does.
    try
    {
     return null;

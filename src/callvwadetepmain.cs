@@ -296,9 +296,8 @@ namespace callvwalldet_
             {
                 #region START | User Defined Instructions
 
-                // This returns the boxed value true for every context name. GetContextValue_Start
-                // and _End return null instead.
-                return true;
+                // This returns null for every context name, as GetContextValue_Start and _End do.
+                return null;
 
                 #endregion END   | User Defined Instructions
             }
@@ -1162,7 +1161,7 @@ namespace callvwalldet_
 		#region GetContextValue Event
 
         /// <summary>
-        /// These context stages return null, while GetContextValue returns true.
+        /// These context stages return null, as GetContextValue does.
         /// </summary>
         public Object GetContextValue_Start(ref string sContextName, ref Hashtable htContextItems)
         {

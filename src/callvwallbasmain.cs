@@ -246,8 +246,8 @@ namespace callvwalldet_
         {
             try
             {
-                // This returns true for every context name asked for.
-                return true;
+                // This returns null for every context name asked for.
+                return null;
             }
             catch (Exception exx)
             {
@@ -943,7 +943,7 @@ namespace callvwalldet_
             }
         }
         /// <summary>
-        /// The start, end and error stages return null, while GetContextValue(string) returns true.
+        /// The start, end and error stages return null, as GetContextValue(string) does.
         /// </summary>
         public object GetContextValue_Start(ref string sContextName, ref Hashtable htContextItems)
         {

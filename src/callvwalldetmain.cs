@@ -261,9 +261,8 @@ namespace callvwalldet_
         {
 			try
 			{
-				// Returns the boxed value true for every context name. Any caller that casts the
-				// result gets a bool, whatever name was asked for.
-				return true;
+				// Returns null for every context name, so no value is given, whatever name was asked for.
+				return null;
 			}
 			catch (Exception exception)
 			{
@@ -977,7 +976,7 @@ namespace callvwalldet_
         {
 			try
 			{
-				// Returns null, unlike GetContextValue, which returns true.
+				// Returns null, as GetContextValue does.
 				return null;
 			}
 			catch (Exception exception)

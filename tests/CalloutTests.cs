@@ -189,8 +189,8 @@ public class CalloutTests
         object value = "kept", given = value;
         Exception ex = new Exception("failed");
 
-        Assert.Equal(true, context.GetContextValue(contextName));
-        Assert.Equal(true, context.GetContextValue("other"));
+        Assert.Null(context.GetContextValue(contextName));
+        Assert.Null(context.GetContextValue("other"));
         Assert.Null(callout.GetContextValue_Start(ref contextName, ref items));
         Assert.Null(callout.GetContextValue_End(ref contextName, ref items));
         Assert.Null(callout.GetContextValue_ErrHdlr(ref contextName, ref items, ref ex));
