@@ -221,11 +221,9 @@ namespace callvwalldet_
   /// </summary>
   public object GetContextValue(string sContextName)
   {
-   object x;
    try
    {
-    x = null;
-    return x;
+    return null;
    }
    catch(Exception e)
    {
