@@ -3,7 +3,6 @@ using System.Xml;
 using System.Collections;
 using Ramco.VW.RT.Web.Core;
 using Ramco.VW.RT.Web.Controls;
-using System.Security.Cryptography;
 using Plf.Ramco.WebCallout.Interface;
 
 namespace callvwalldet_
@@ -46,7 +45,7 @@ namespace callvwalldet_
             }
             catch (Exception exx)
             {
-                FillMessageObject("ep_ui_prf : GetDataItem(" + "sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", exx.Message);
+                FillMessageObject("ep_ui_prf : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -58,7 +57,7 @@ namespace callvwalldet_
             }
             catch (Exception exx)
             {
-                FillMessageObject("ep_ui_prf : SetDataItem(" + "sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", exx.Message);
+                FillMessageObject("ep_ui_prf : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -73,7 +72,7 @@ namespace callvwalldet_
                 // Building this text reads nodeScreenInfo.OuterXml. If nodeScreenInfo is null, the
                 // catch block itself throws a NullReferenceException before the rethrow, and that
                 // exception is what escapes.
-                FillMessageObject("ep_ui_prf : " + "UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exx.Message);
+                FillMessageObject("ep_ui_prf : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -87,7 +86,7 @@ namespace callvwalldet_
             catch (Exception exx)
             {
 
-                FillMessageObject("ep_ui_prf : GetVariable(" + "sVariable = \"" + sVariable + "\")", "ILBO0008", exx.Message);
+                FillMessageObject("ep_ui_prf : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -119,7 +118,7 @@ namespace callvwalldet_
             }
             catch (Exception exx)
             {
-                FillMessageObject("ep_ui_prf : GetDataItemInstances(" + "sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", exx.Message);
+                FillMessageObject("ep_ui_prf : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -237,7 +236,7 @@ namespace callvwalldet_
             {
                 // sContextValue is an object joined into a string. A null value gives an empty
                 // segment; any other value gives its ToString text.
-                FillMessageObject("ep_ui_prf : SetContextValue(" + "sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", exx.Message);
+                FillMessageObject("ep_ui_prf : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -468,7 +467,7 @@ namespace callvwalldet_
             catch (Exception exx)
             {
 
-                FillMessageObject("callvwallbasmain : GetDataItem(" + "sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", exx.Message);
+                FillMessageObject("callvwallbasmain : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -481,7 +480,7 @@ namespace callvwalldet_
             }
             catch (Exception exx)
             {
-                FillMessageObject("callvwallbasmain : GetDataItem(" + "sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", exx.Message);
+                FillMessageObject("callvwallbasmain : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -495,7 +494,7 @@ namespace callvwalldet_
             catch (Exception exxx)
             {
 
-                FillMessageObject("callvwallbasmain : GetDataItem(" + "sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", exxx.Message);
+                FillMessageObject("callvwallbasmain : GetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ")", "ILBO0005", exxx.Message);
                 throw new Exception(exxx.Message, exxx);
             }
         }
@@ -513,7 +512,7 @@ namespace callvwalldet_
             catch (Exception exx)
             {
 
-                FillMessageObject("callvwallbasmain : GetDataItemInstances(" + "sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", exx.Message);
+                FillMessageObject("callvwallbasmain : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -526,7 +525,7 @@ namespace callvwalldet_
             }
             catch (Exception exx)
             {
-                FillMessageObject("callvwallbasmain : GetDataItemInstances(" + "sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", exx.Message);
+                FillMessageObject("callvwallbasmain : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -539,7 +538,7 @@ namespace callvwalldet_
             }
             catch (Exception exxx)
             {
-                FillMessageObject("callvwallbasmain : GetDataItemInstances(" + "sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", exxx.Message);
+                FillMessageObject("callvwallbasmain : GetDataItemInstances(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\")", "ILBO0006", exxx.Message);
                 throw new Exception(exxx.Message, exxx);
             }
         }
@@ -556,7 +555,7 @@ namespace callvwalldet_
             catch (Exception exx)
             {
 
-                FillMessageObject("callvwallbasmain : SetDataItem(" + "sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", exx.Message);
+                FillMessageObject("callvwallbasmain : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -568,7 +567,7 @@ namespace callvwalldet_
             }
             catch (Exception exx)
             {
-                FillMessageObject("callvwallbasmain : SetDataItem(" + "sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", exx.Message);
+                FillMessageObject("callvwallbasmain : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -581,7 +580,7 @@ namespace callvwalldet_
             catch (Exception exxx)
             {
 
-                FillMessageObject("callvwallbasmain : SetDataItem(" + "sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", exxx.Message);
+                FillMessageObject("callvwallbasmain : SetDataItem(sLinkID = \"" + sLinkID + "\", sDataItemName = \"" + sDataItemName + "\", nInstance = " + nInstance + ", sValue = \"" + sValue + "\")", "ILBO0007", exxx.Message);
                 throw new Exception(exxx.Message, exxx);
             }
         }
@@ -599,7 +598,7 @@ namespace callvwalldet_
             catch (Exception exx)
             {
 
-                FillMessageObject("callvwallbasmain : GetVariable(" + "sVariable = \"" + sVariable + "\")", "ILBO0008", exx.Message);
+                FillMessageObject("callvwallbasmain : GetVariable(sVariable = \"" + sVariable + "\")", "ILBO0008", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -734,7 +733,7 @@ namespace callvwalldet_
             catch (Exception exx)
             {
 
-                FillMessageObject("callvwallbasmain : " + "UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exx.Message);
+                FillMessageObject("callvwallbasmain : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -751,7 +750,7 @@ namespace callvwalldet_
             catch (Exception exx)
             {
 
-                FillMessageObject("callvwallbasmain : " + "UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exx.Message);
+                FillMessageObject("callvwallbasmain : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -764,7 +763,7 @@ namespace callvwalldet_
             catch (Exception exx)
             {
 
-                FillMessageObject("callvwallbasmain : " + "UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exx.Message);
+                FillMessageObject("callvwallbasmain : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -777,7 +776,7 @@ namespace callvwalldet_
             catch (Exception exxx)
             {
 
-                FillMessageObject("callvwallbasmain : " + "UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exxx.Message);
+                FillMessageObject("callvwallbasmain : UpdateScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", exxx.Message);
                 throw new Exception(exxx.Message, exxx);
             }
         }
@@ -997,7 +996,7 @@ namespace callvwalldet_
             catch (Exception exx)
             {
 
-                FillMessageObject("callvwallbasmain : " + "SetContextValue(" + "sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", exx.Message);
+                FillMessageObject("callvwallbasmain : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -1010,7 +1009,7 @@ namespace callvwalldet_
             catch (Exception exx)
             {
 
-                FillMessageObject("callvwallbasmain : " + "SetContextValue(" + "sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", exx.Message);
+                FillMessageObject("callvwallbasmain : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", exx.Message);
                 throw new Exception(exx.Message, exx);
             }
         }
@@ -1023,7 +1022,7 @@ namespace callvwalldet_
             catch (Exception exxx)
             {
 
-                FillMessageObject("callvwallbasmain : " + "SetContextValue(" + "sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", exxx.Message);
+                FillMessageObject("callvwallbasmain : SetContextValue(sContextName = \"" + sContextName + "\", sContextValue = " + sContextValue + ")", "ILBO0015", exxx.Message);
                 throw new Exception(exxx.Message, exxx);
             }
         }
