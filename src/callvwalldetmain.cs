@@ -245,7 +245,6 @@ namespace callvwalldet_
 			{
 				// No context value is stored, so GetContextValue here never reflects a value set
 				// through this method.
-				return;
 			}
 			catch (Exception exception)
 			{
@@ -1239,14 +1238,12 @@ namespace callvwalldet_
 			    // the user's list shows which hook and which inputs failed. The remaining
 			    // arguments are passed as fixed values.
 			    iMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
-			    return;
 			}
 			catch (Exception)
 			{
 				// A failure to record the message is dropped on purpose. The caller's own rethrow
 				// still runs with the first exception, and that exception is not replaced by a
 				// session error.
-				return;
 			}
 		}
 		#endregion
