@@ -842,7 +842,7 @@ namespace callvwalldet_
         }
 
         /// <summary>
-        /// The label and number used in this catch block are taken as they stand.
+        /// This logs with the PreProcess1 label and code ILBO0011, not PreProcess2's ILBO0012.
         /// </summary>
         public bool PreProcess2_After_ExecuteService(ref Hashtable htContextItems)
         {
